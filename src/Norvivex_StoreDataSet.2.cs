@@ -8,6 +8,14 @@ namespace SolleNia {
         
         public partial class tblSTORE_StoreIOFactureRow : DataRow {
             
+            private tblSTORE_StoreIOFactureDataTable tabletblSTORE_StoreIOFacture;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblSTORE_StoreIOFactureRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblSTORE_StoreIOFacture = ((tblSTORE_StoreIOFactureDataTable)(this.Table));
+            }
+            
             /// <summary>
             /// The Is...Null/Set...Null pairs give nullable header columns a way to test and clear
             /// a value, because the typed getters of this dataset throw on DBNull.

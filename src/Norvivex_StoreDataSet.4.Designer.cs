@@ -8,6 +8,14 @@ namespace SolleNia {
     ///</summary>
     public partial class Norvivex_StoreDataSet : global::System.Data.DataSet {
         public partial class tblSTORE_BuyFactureRow : global::System.Data.DataRow {
+            
+            private tblSTORE_BuyFactureDataTable tabletblSTORE_BuyFacture;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblSTORE_BuyFactureRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblSTORE_BuyFacture = ((tblSTORE_BuyFactureDataTable)(this.Table));
+            }
 			
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Comments {

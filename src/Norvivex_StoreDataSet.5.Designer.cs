@@ -11,6 +11,14 @@ namespace SolleNia {
         ///</summary>
         public partial class tblSTORE_FinanceFormRow : global::System.Data.DataRow {
             
+            private tblSTORE_FinanceFormDataTable tabletblSTORE_FinanceForm;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblSTORE_FinanceFormRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblSTORE_FinanceForm = ((tblSTORE_FinanceFormDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FactureNO {
                 get {

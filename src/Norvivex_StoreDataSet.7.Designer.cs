@@ -6,7 +6,26 @@ namespace SolleNia {
     ///</summary>
     public partial class Norvivex_StoreDataSet : global::System.Data.DataSet
     {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public class tblSTORE_ProduceComponentsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblSTORE_ProduceComponentsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
         public partial class tblSTORE_ProduceFormRow : global::System.Data.DataRow {
+            
+            private tblSTORE_ProduceFormDataTable tabletblSTORE_ProduceForm;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblSTORE_ProduceFormRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblSTORE_ProduceForm = ((tblSTORE_ProduceFormDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
@@ -532,10 +551,7 @@ namespace SolleNia {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblSTORE_SellFactureRow : global::System.Data.DataRow {
-            
-            private tblSTORE_SellFactureDataTable tabletblSTORE_SellFacture;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblSTORE_SellFactureRow(global::System.Data.DataRowBuilder rb) : 
