@@ -70,6 +70,15 @@ public class StoreDataSetTests
     }
 
     [Fact]
+    public void ChangesTakenFromTheDataSetKeepTheirTypedTables()
+    {
+        var changes = Assert.IsType<Norvivex_StoreDataSet>(WithInvoice().GetChanges());
+
+        Assert.Same(changes.Tables["tblSTORE_BuyFacture"], changes.tblSTORE_BuyFacture);
+        AssertInvoiceRead(changes);
+    }
+
+    [Fact]
     public void TheDataSetRoundTripsThroughXmlSerializer()
     {
         var copy = RoundTrip(WithInvoice());
